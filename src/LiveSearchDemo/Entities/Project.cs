@@ -1,0 +1,6 @@
+namespace LiveSearchDemo.Entities
+{
+    public class Project
+    {
+    }
+}
